@@ -1,6 +1,7 @@
 using Plugin.Extension.LogEventSinks;
 using Serilog;
 using Serilog.Configuration;
+using Serilog.Events;
 using System;
 
 namespace Plugin.Extension
@@ -11,7 +12,7 @@ namespace Plugin.Extension
         this LoggerSinkConfiguration loggerConfiguration,
         IFormatProvider formatProvider = null)
         {
-            return loggerConfiguration.Sink(new Plugin.Extension.LogEventSinks.IikoSink(formatProvider), Serilog.Events.LogEventLevel.Verbose);
+            return loggerConfiguration.Sink(new IikoSink(formatProvider), LogEventLevel.Verbose);
         }
     }
 }
